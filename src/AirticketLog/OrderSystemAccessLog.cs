@@ -1,0 +1,83 @@
+using SqlSugar;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace DataAccess.Core.Entities.AirticketLog
+{
+    /// <summary>
+    /// 出票平台API调用日志
+    /// </summary>
+    [SugarTable(@"OrderSystemApi_{year}")]
+    [SplitTable(SplitType.Year)]
+    public class OrderSystemAccessLog
+    {
+        /// <summary>
+        /// 标识列
+        /// </summary>
+        [Key]
+        [SugarColumn(IsPrimaryKey = true)]
+        public Guid OrderSystemAccessLogId { get; set; } = Guid.NewGuid();
+        /// <summary>
+        /// 开发者标识
+        /// </summary>
+        public String? AppId { get; set; }
+        /// <summary>
+        /// 服务名称
+        /// </summary>
+        [SugarColumn(Length = 80)]
+        public String ServiceName { get; set; }
+        /// <summary>
+        /// 执行方法名称
+        /// </summary>
+        [SugarColumn(Length = 80)]
+        public String MethodName { get; set; }
+        /// <summary>
+        /// 访问地址
+        /// </summary>
+        [SugarColumn(Length = 500)]
+        public String AccessUrl { get; set; }
+        /// <summary>
+        /// 方法参数json格式
+        /// </summary>
+        [SugarColumn(Length = 9999)]
+        public String Parameters { get; set; }
+        /// <summary>
+        /// IP地址
+        /// </summary>
+        [SugarColumn(Length = 30)]
+        public String RemoteIpAddress { get; set; }
+        /// <summary>
+        /// 客户端IP地址
+        /// </summary>
+        [SugarColumn(Length = 30)]
+        public String ClientIpAddress { get; set; }
+        /// <summary>
+        /// 请求类型
+        /// </summary>
+        public String? HttpMethod { get; set; }
+        /// <summary>
+        /// 方法执行时间
+        /// </summary>
+        public long During { get; set; }
+        /// <summary>
+        /// 方法返回值
+        /// </summary>
+        [SugarColumn(Length = 9999)]
+        public String ReturnValue { get; set; }
+        /// <summary>
+        /// 状态编码
+        /// </summary>
+        public int StatusCode { get; set; }
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        [SplitField]
+        public DateTime CreateTime { get; set; }
+
+        /// <summary>
+        /// 异常信息
+        /// </summary>
+        [SugarColumn(Length = 3000)]
+        public string Exception { get; set; } = string.Empty;
+    }
+}
