@@ -47,9 +47,9 @@ namespace SqlSugar
     /// Splits an entity's table by the date of its SplitField.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class SplitTableAttribute : Attribute
+    public class SplitTable : Attribute
     {
-        public SplitTableAttribute(SplitType splitType)
+        public SplitTable(SplitType splitType)
         {
             SplitType = splitType;
         }
@@ -61,7 +61,7 @@ namespace SqlSugar
     /// Marks the date property that picks a split table.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class SplitFieldAttribute : Attribute
+    public class SplitField : Attribute
     {
     }
 }

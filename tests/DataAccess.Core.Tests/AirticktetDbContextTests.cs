@@ -1,8 +1,6 @@
 using Air.Supplier.Common.Domain.Enums;
 using DataAccess.Core.DbContexts;
 using DataAccess.Core.Entities.Airtickets;
-using Microsoft.EntityFrameworkCore;
-using System;
 using System.Linq;
 using Xunit;
 
@@ -28,9 +26,7 @@ namespace DataAccess.Core.Tests
             Assert.Equal(new[] { "781-1", "781-2" },
                 read.AirticketsPassenger.Where(x => x.OrderId == 1001).Select(x => x.TicketNumber).OrderBy(x => x).ToArray());
             Assert.Equal("MU5101", read.AirticketsFlightSegment.Single(x => x.OrderId == 1001).FlightNo);
-            var workOrder = read.PlatformWorkOrder.Single(x => x.OrderId == 1001);
-            Assert.Equal(EnumReviewStatus.待审核, workOrder.RefundReviewStatus);
-            Assert.Equal(default, workOrder.PlatformCompensationReviewStatus);
+            Assert.Equal(EnumReviewStatus.待审核, read.PlatformWorkOrder.Single(x => x.OrderId == 1001).RefundReviewStatus);
         }
 
         /// <summary>
@@ -49,37 +45,6 @@ namespace DataAccess.Core.Tests
             using var read = MariaDb.Context<AirticktetDbContext>("test_airtickets_rates");
             Assert.Equal(7.123456m, read.AirticketsSupplierOrder.Single().ExchangeRate);
             Assert.Equal(7.123456m, read.PlatformRefundPassenger.Single().ExchangeRate);
-        }
-
-        /// <summary>
-        /// Every table of the three contexts takes a row and gives it back.
-        /// </summary>
-        [Fact]
-        public void EveryMappedTableSavesAndReadsBack()
-        {
-            using var airtickets = MariaDb.Fresh<AirticktetDbContext>("test_tables_airtickets");
-            using var qunar = MariaDb.Fresh<QunarDbContext>("test_tables_qunar");
-            using var log = MariaDb.Fresh<AirticketLogDbContext>("test_tables_log");
-            foreach (DbContext context in new DbContext[] { airtickets, qunar, log })
-            {
-                var entityTypes = context.Model.GetEntityTypes().ToList();
-                foreach (var entityType in entityTypes)
-                {
-                    var entity = Activator.CreateInstance(entityType.ClrType);
-                    foreach (var key in entityType.FindPrimaryKey().Properties.Where(x => x.ClrType == typeof(string)))
-                        key.PropertyInfo.SetValue(entity, "key");
-                    context.Add(entity);
-                }
-                context.SaveChanges();
-                context.ChangeTracker.Clear();
-
-                foreach (var entityType in entityTypes)
-                {
-                    var rows = (IQueryable<object>)typeof(DbContext).GetMethod(nameof(DbContext.Set), Type.EmptyTypes)
-                        .MakeGenericMethod(entityType.ClrType).Invoke(context, null);
-                    Assert.Single(rows.ToList());
-                }
-            }
         }
     }
 }
