@@ -1,5 +1,5 @@
 // Stand-in for the SqlSugar ORM, which no registry here serves: the mapping attributes that the
-// entities carry, with the members they set.
+// entities carry, with the members they set. Nothing here reads them.
 using System;
 
 namespace SqlSugar
@@ -12,10 +12,7 @@ namespace SqlSugar
     {
         public SugarTable(string tableName)
         {
-            TableName = tableName;
         }
-
-        public string TableName { get; }
     }
 
     /// <summary>
@@ -51,10 +48,7 @@ namespace SqlSugar
     {
         public SplitTable(SplitType splitType)
         {
-            SplitType = splitType;
         }
-
-        public SplitType SplitType { get; }
     }
 
     /// <summary>
