@@ -12,10 +12,10 @@ namespace DataAccess.Core.Entities.AirticketLog
     public class QunarSearchSegmentStatistics
     {
         /// <summary>
-        /// This key has no SugarColumn primary-key attribute, unlike the other split tables, so
-        /// SqlSugar does not mark it as the key.
+        /// 统计Id
         /// </summary>
         [Key]
+        [SugarColumn(IsPrimaryKey = true)]
         public Guid StatisticId { get; set; }
         /// <summary>
         /// 比价标识渠道

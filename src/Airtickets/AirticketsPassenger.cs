@@ -13,9 +13,9 @@ namespace DataAccess.Core.Entities.Airtickets
     ///　加的ID用于登机
     /// </summary>
     [Index(nameof(OrderId), Name = "IX_AirticketsPassenger_OrderId")]
-    [Index(nameof(OrderId), Name = "IX_AirticketsPassenger_TicketNumber")]
-    [Index(nameof(OrderId), Name = "IX_AirticketsPassenger_NoSplitTicketNumber")]
-    [Index(nameof(OrderId), Name = "IX_AirticketsPassenger_PNR")]
+    [Index(nameof(TicketNumber), Name = "IX_AirticketsPassenger_TicketNumber")]
+    [Index(nameof(NoSplitTicketNumber), Name = "IX_AirticketsPassenger_NoSplitTicketNumber")]
+    [Index(nameof(PNR), Name = "IX_AirticketsPassenger_PNR")]
     public class AirticketsPassenger : Passenger
     {
         /// <summary>

@@ -65,7 +65,7 @@ namespace DataAccess.Core.Entities.Supplier
         /// <summary>
         /// 入库时间
         ///</summary>
-        public DateTime SyncDbTime { get; set; }
+        public DateTime? SyncDbTime { get; set; }
 
 
         /// <summary>

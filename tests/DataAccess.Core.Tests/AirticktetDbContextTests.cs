@@ -1,6 +1,7 @@
 using Air.Supplier.Common.Domain.Enums;
 using DataAccess.Core.DbContexts;
 using DataAccess.Core.Entities.Airtickets;
+using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using Xunit;
 
@@ -27,6 +28,16 @@ namespace DataAccess.Core.Tests
                 read.AirticketsPassenger.Where(x => x.OrderId == 1001).Select(x => x.TicketNumber).OrderBy(x => x).ToArray());
             Assert.Equal("MU5101", read.AirticketsFlightSegment.Single(x => x.OrderId == 1001).FlightNo);
             Assert.Equal(EnumReviewStatus.待审核, read.PlatformWorkOrder.Single(x => x.OrderId == 1001).RefundReviewStatus);
+        }
+
+        [Fact]
+        public void PassengerIndexesCoverTheColumnsTheyAreNamedFor()
+        {
+            using var context = MariaDb.Fresh<AirticktetDbContext>("test_airtickets_indexes");
+            foreach (var column in new[] { "OrderId", "TicketNumber", "NoSplitTicketNumber", "PNR" })
+                Assert.Equal(new[] { column }, context.Database.SqlQueryRaw<string>(
+                    "SELECT COLUMN_NAME AS Value FROM information_schema.STATISTICS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'AirticketsPassenger' AND INDEX_NAME = {0}",
+                    "IX_AirticketsPassenger_" + column).ToArray());
         }
 
         /// <summary>
